@@ -69,10 +69,10 @@ namespace Topic_Bot.Engine
                         // section is passed over.
                         if (line.StartsWith(Count2on2.ToString()))
                         {
-                            // This keeps the text from the first quote onward. The next line then
+                            // This keeps the text after the first quote. The next line then
                             // drops the character just before the first ';' and everything after
-                            // it. Example: 0 = "abc"; becomes "abc.
-                            line = line.Remove(0, line.IndexOf("\""));
+                            // it. Example: 0 = "abc"; becomes abc.
+                            line = line.Remove(0, line.IndexOf("\"") + 1);
                             line = line.Remove(line.IndexOf(";") - 1);
                             line = TPLUmformen(line);
                             // The keys run from 0 to Count2on2 - 1. The counter is static and
@@ -95,7 +95,7 @@ namespace Topic_Bot.Engine
                             // own counter.
                             if (line.StartsWith(Count5on5.ToString()))
                             {
-                                line = line.Remove(0, line.IndexOf("\""));
+                                line = line.Remove(0, line.IndexOf("\"") + 1);
                                 line = line.Remove(line.IndexOf(";") - 1);
                                 line = TPLUmformen(line);
                                 // Keys run from 0 to Count5on5 - 1 and are kept across instances,
