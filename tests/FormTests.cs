@@ -16,7 +16,7 @@ namespace Topic_Bot.Tests
         private RegistryKey key;
 
         [SetUp]
-        public void ConnectTo()
+        public void OpenKey()
         {
             key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\SyraTor\\Topicbot");
         }
