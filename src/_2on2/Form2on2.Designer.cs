@@ -138,7 +138,7 @@ namespace Topic_Bot._2on2
             // 
             // in_firstscoreteam
             // 
-            this.in_firstscoreteam.Location = new System.Drawing.Point(207, 161);
+            this.in_firstscoreteam.Location = new System.Drawing.Point(135, 161);
             this.in_firstscoreteam.Name = "in_firstscoreteam";
             this.in_firstscoreteam.Size = new System.Drawing.Size(40, 20);
             this.in_firstscoreteam.TabIndex = 5;
@@ -229,7 +229,7 @@ namespace Topic_Bot._2on2
             // 
             // in_secondscoreteam
             // 
-            this.in_secondscoreteam.Location = new System.Drawing.Point(135, 161);
+            this.in_secondscoreteam.Location = new System.Drawing.Point(207, 161);
             this.in_secondscoreteam.Name = "in_secondscoreteam";
             this.in_secondscoreteam.Size = new System.Drawing.Size(40, 20);
             this.in_secondscoreteam.TabIndex = 6;
