@@ -140,12 +140,12 @@ namespace Topic_Bot.Tests
         [Test]
         public void LoadDataFillsTeamsAndPlayers()
         {
-            form.in_matchlink.Text = new Uri(Path.GetFullPath("data/match.html")).AbsoluteUri;
+            form.in_matchlink.Text = "http://league.example/match/1001.html";
             FormTests.Raise(form, "b_data_Click");
 
-            Assert.AreEqual("Home Club", form.in_hometeam.Text);
-            Assert.AreEqual("Away Club", form.in_awayteam.Text);
-            Assert.AreEqual(new[] { "H1", "H2", "H3", "H4", "H5", "A1", "A2", "A3", "A4", "A5" }, new[] {
+            Assert.AreEqual("Red Lions", form.in_hometeam.Text);
+            Assert.AreEqual("Blue Sharks", form.in_awayteam.Text);
+            Assert.AreEqual(new[] { "Leo", "Max", "Ben", "Tim", "Nico", "Finn", "Otto", "Paul", "Jan", "Emil" }, new[] {
                 form.in_homeplayer1.Text, form.in_homeplayer2.Text, form.in_homeplayer3.Text, form.in_homeplayer4.Text, form.in_homeplayer5.Text,
                 form.in_awayplayer1.Text, form.in_awayplayer2.Text, form.in_awayplayer3.Text, form.in_awayplayer4.Text, form.in_awayplayer5.Text });
         }
