@@ -40,14 +40,21 @@ namespace Topic_Bot
         {
             InitializeComponent();
 
-            RegistryKey botkey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
+            RegistryKey botkey = null;
 
-            botkey.CreateSubKey("SyraTor");
-            botkey.CreateSubKey("SyraTor\\Topicbot");
+            try
+            {
+                botkey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
 
-            botkey = botkey.OpenSubKey("SyraTor\\Topicbot", true);
+                botkey.CreateSubKey("SyraTor");
+                botkey.CreateSubKey("SyraTor\\Topicbot");
 
-            botkey.SetValue("VerTopicbot", s_Version);
+                botkey = botkey.OpenSubKey("SyraTor\\Topicbot", true);
+
+                botkey.SetValue("VerTopicbot", s_Version);
+            }
+            catch
+            { }
 
             try
             {
@@ -137,7 +144,7 @@ namespace Topic_Bot
                     IrcCon.JoinedChannel += in_channel.Text;
                     IrcCon.ChannelPassword = in_password.Text;
                     IrcCon.Botnick += in_botnick.Text;
-                    IrcCon.Port = Convert.ToInt16(in_port.Text);
+                    IrcCon.Port = Convert.ToInt32(in_port.Text);
                     IrcCon.Server = in_server.Text;
 
                     frm5on5.Show();
@@ -169,7 +176,7 @@ namespace Topic_Bot
                     IrcCon.JoinedChannel += in_channel.Text;
                     IrcCon.ChannelPassword = in_password.Text;
                     IrcCon.Botnick += in_botnick.Text;
-                    IrcCon.Port = Convert.ToInt16(in_port.Text);
+                    IrcCon.Port = Convert.ToInt32(in_port.Text);
                     IrcCon.Server = in_server.Text;
 
                     frm2on2.Show();

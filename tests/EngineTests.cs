@@ -56,6 +56,11 @@ namespace Topic_Bot.Tests
                 IrcCon.SetTopic("Blue vs Red");
                 Assert.AreEqual("TOPIC #clan :Blue vs Red", server.Expect("TOPIC "));
                 Assert.AreEqual("Blue vs Red", IrcCon.s_Topic);
+
+                // Disconnect quits and closes the connection.
+                IrcCon.Disconnect();
+                Assert.AreEqual("QUIT", server.Expect("QUIT"));
+                Assert.IsFalse(IrcCon.ircclient.IsConnected);
             }
         }
     }

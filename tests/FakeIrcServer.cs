@@ -10,8 +10,7 @@ using Topic_Bot.Engine;
 namespace Topic_Bot.Tests
 {
     /// <summary>
-    /// Plays the IRC server for one bot connection on a loopback port (below 32768: Start reads the
-    /// port with Convert.ToInt16).
+    /// Plays the IRC server for one bot connection on a loopback port.
     /// </summary>
     public class FakeIrcServer : IDisposable
     {

@@ -181,6 +181,12 @@ namespace Topic_Bot.Tests
             FormTests.Raise(form, "combo_type_MouseLeave");
             server.Send(":fan!fan@host PRIVMSG #clan :?matchlink");
             Assert.AreEqual("PRIVMSG #clan :http://league.example/match/1001.html", server.Expect("PRIVMSG #clan :http"));
+
+            // A link typed after the war type is handed on too (the answers above may come again
+            // first, once for each IrcCon made in this run).
+            form.in_matchlink.Text = "http://league.example/match/1002.html";
+            server.Send(":fan!fan@host PRIVMSG #clan :?matchlink");
+            server.Expect("PRIVMSG #clan :http://league.example/match/1002.html");
         }
     }
 }

@@ -115,7 +115,8 @@ namespace Topic_Bot.Engine
         
 		public static void Disconnect()
 		{
-			ircclient.RfcDie();
+			ircclient.RfcQuit();
+			ircclient.Disconnect();
 		} //Disconnect form server
 
 		public static void Exit()

@@ -24,6 +24,8 @@ namespace Topic_Bot.Engine
         public Templates()
         {
             LoadTpls();
+            if (reader != null)
+                reader.Close();
         }
 
         /// <summary>
@@ -64,6 +66,7 @@ namespace Topic_Bot.Engine
                     do
                     {
                         line = reader.ReadLine();
+                        if (line == null) return;
                         // A line is taken only if it starts with the next expected index, so
                         // entries must be numbered 0, 1, 2 … in order. Any other line inside the
                         // section is passed over.
@@ -91,6 +94,7 @@ namespace Topic_Bot.Engine
                         do
                         {
                             line = reader.ReadLine();
+                            if (line == null) return;
                             // This follows the same numbering rule as the 2on2 section, using its
                             // own counter.
                             if (line.StartsWith(Count5on5.ToString()))

@@ -19,7 +19,7 @@ namespace Topic_Bot.Engine
             {
                 WebClient get_updater = new WebClient();
 
-                get_updater.DownloadFile("http://topicbot-site.example/downloads/Topicbot/Updater.exe", "Updater.exe");
+                get_updater.DownloadFile("http://topicbot-site.example/downloads/Topicbot/Updater.exe", AppDomain.CurrentDomain.BaseDirectory + "Updater.exe");
             }
             catch
             {

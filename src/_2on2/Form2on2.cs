@@ -103,7 +103,7 @@ namespace Topic_Bot._2on2
             {
                 if (this.combo_topic.Text == i.ToString())
                 {
-                    this.rich_logging.Text = this.rich_logging.Text + "\n\nUpdating data.";
+                    this.rich_logging.Text = this.rich_logging.Text + "\r\n\r\nUpdating data.";
                     // UpdateInput must run before the template is filled, because it copies the
                     // current text boxes into the static fields and the registry.
                     this.UpdateInput();
@@ -111,7 +111,7 @@ namespace Topic_Bot._2on2
                     // Count2on2, so the item number minus one picks the template.
                     this.tpl.s_Topic = Convert.ToString(Templates.hash_2on2TPLs[i-1]);
                     IrcCon.SetTopic(this.tpl.TPLEinbauen2on2(tpl.s_Topic));
-                    this.rich_logging.Text = this.rich_logging.Text + "\n\nTopic created.";
+                    this.rich_logging.Text = this.rich_logging.Text + "\r\n\r\nTopic created.";
                 }
             }
         }
@@ -122,19 +122,19 @@ namespace Topic_Bot._2on2
 
         public void LoadRegistry()
         {
-            RegistryKey reg;
-            reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
-            //create SyraTor subkey is not exist (this will be our regkey)
-            reg.CreateSubKey("SyraTor");
-            //Create Topicbot subkey is not exist (this will be our regkey folder)
-            reg.CreateSubKey("SyraTor\\Topicbot");
-            //open the registry key we have just created/or open existing registry for usage
-            reg = reg.OpenSubKey("SyraTor\\Topicbot", true);
             // If any value is missing, GetValue returns null and ToString throws. The empty catch
             // then stops loading, so fields after the missing one keep their designer defaults, as
             // on a first run.
             try
             {
+                RegistryKey reg;
+                reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
+                //create SyraTor subkey is not exist (this will be our regkey)
+                reg.CreateSubKey("SyraTor");
+                //Create Topicbot subkey is not exist (this will be our regkey folder)
+                reg.CreateSubKey("SyraTor\\Topicbot");
+                //open the registry key we have just created/or open existing registry for usage
+                reg = reg.OpenSubKey("SyraTor\\Topicbot", true);
                 //Assign Saved values from Registry
                 this.in_Gametime.Text = s_Spielzeit = reg.GetValue("Playtime2on2").ToString();
                 this.combo_type.Text = s_Type = reg.GetValue("Gametype2on2").ToString();
@@ -158,19 +158,10 @@ namespace Topic_Bot._2on2
 
         private void UpdateInput()
         {
-            // Any failure, such as no write access to LocalMachine, is swallowed here. In that
-            // case neither the statics nor the registry are updated, and the topic is built from
-            // the older values.
+            // Any failure, such as no write access to LocalMachine, is swallowed here. The statics
+            // are set first, so the topic is still built from the boxes; only saving is lost.
             try
             {
-                RegistryKey reg;
-                reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
-                //create SyraTor subkey is not exist (this will be our regkey)
-                reg.CreateSubKey("SyraTor");
-                //Create Topicbot subkey is not exist (this will be our regkey folder)
-                reg.CreateSubKey("SyraTor\\Topicbot");
-                //open the registry key we have just created/or open existing registry for usage
-                reg = reg.OpenSubKey("SyraTor\\Topicbot", true);
                 //set registry values to InputBox contents
                 s_Spielzeit = this.in_Gametime.Text;
                 s_Type = this.combo_type.Text;
@@ -188,6 +179,14 @@ namespace Topic_Bot._2on2
                 s_FirstScore2 = this.in_firstscore2.Text;
                 s_FirstScore3 = this.in_firstscore3.Text;
                 s_FirstScore4 = this.in_firstscore4.Text;
+                RegistryKey reg;
+                reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
+                //create SyraTor subkey is not exist (this will be our regkey)
+                reg.CreateSubKey("SyraTor");
+                //Create Topicbot subkey is not exist (this will be our regkey folder)
+                reg.CreateSubKey("SyraTor\\Topicbot");
+                //open the registry key we have just created/or open existing registry for usage
+                reg = reg.OpenSubKey("SyraTor\\Topicbot", true);
                 //write new values to Registry
                 reg.SetValue("Gametype2on2", s_Type);
                 reg.SetValue("Playtime2on2", s_Spielzeit);

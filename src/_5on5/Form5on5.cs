@@ -125,16 +125,6 @@ namespace Topic_Bot._5on5
         {
             try
             {
-                // This writes under HKLM\SOFTWARE, which normally needs admin rights. Any failure
-                // here is swallowed, and because the static fields are copied after this point,
-                // they also keep their old values.
-                RegistryKey regkey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
-                // CreateSubKey leaves an existing key as it is, so these calls only make sure the
-                // path exists before it is opened for writing.
-                regkey.CreateSubKey("SyraTor");
-                regkey.CreateSubKey("SyraTor\\Topicbot");
-                regkey = regkey.OpenSubKey("SyraTor\\Topicbot", true);
-
                 // This copies every box into the static fields that the topic template fills from.
                 // It has to run before the topic is built in b_SetTopic_Click.
                 s_Spielzeit = in_Gametime.Text;
@@ -167,6 +157,15 @@ namespace Topic_Bot._5on5
                 s_SecondScore3 = in_secondscore3.Text;
                 s_SecondScore4 = in_secondscore4.Text;
                 s_SecondScore5 = in_secondscore5.Text;
+
+                // This writes under HKLM\SOFTWARE, which normally needs admin rights. Any failure
+                // here is swallowed; the static fields above are already copied.
+                RegistryKey regkey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
+                // CreateSubKey leaves an existing key as it is, so these calls only make sure the
+                // path exists before it is opened for writing.
+                regkey.CreateSubKey("SyraTor");
+                regkey.CreateSubKey("SyraTor\\Topicbot");
+                regkey = regkey.OpenSubKey("SyraTor\\Topicbot", true);
 
                 // Value names end in "5on5" so they do not clash with other layouts stored under
                 // the same key. The player and score names put the slot number before that suffix,
@@ -208,14 +207,13 @@ namespace Topic_Bot._5on5
         }
         public void LoadRegistry()
         {
-            // Opening the key sits outside the try. A failure here therefore goes up to the
-            // constructor instead of being ignored.
-            RegistryKey regkey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
-            regkey.CreateSubKey("SyraTor");
-            regkey.CreateSubKey("SyraTor\\Topicbot");
-            regkey = regkey.OpenSubKey("SyraTor\\Topicbot", true);
             try
             {
+                // A key that can't be opened ends loading like a missing value below.
+                RegistryKey regkey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
+                regkey.CreateSubKey("SyraTor");
+                regkey.CreateSubKey("SyraTor\\Topicbot");
+                regkey = regkey.OpenSubKey("SyraTor\\Topicbot", true);
                 // GetValue returns null for a missing value, and ToString then throws. Fields
                 // before the first missing value are loaded, and those after it keep the designer
                 // defaults. On the first run nothing is stored, so all defaults stay.
@@ -261,6 +259,7 @@ namespace Topic_Bot._5on5
         /// </summary>
         private void b_data_Click(object sender, EventArgs e)
         {
+            StreamReader dat = null;
             try
             {
                 WebClient webClient = new WebClient();
@@ -268,7 +267,6 @@ namespace Topic_Bot._5on5
                 // by line. A second load overwrites the earlier file.
                 webClient.DownloadFile(in_matchlink.Text, "Names.dat");
 
-                StreamReader dat;
                 dat = new StreamReader("Names.dat");
                 string line = "";
                 string cut = "";
@@ -398,6 +396,8 @@ namespace Topic_Bot._5on5
             {
                 // Every failure ends here, including a bad link, a parse error or an empty page.
                 // Names filled in before the failure remain in the boxes.
+                if (dat != null)
+                    dat.Close();
                 MessageBox.Show("Error: Maybe the ESL site is down.\n\nException: " + ex.Message, "Topicbot");
             }
         }
@@ -410,7 +410,7 @@ namespace Topic_Bot._5on5
             {
                 if (combo_topic.Text == i.ToString())
                 {
-                    rich_logging.Text += "\n\nUpdating data.";
+                    rich_logging.Text += "\r\n\r\nUpdating data.";
                     // Fields are refreshed and saved first, so the topic uses what is currently in
                     // the boxes.
                     UpdateInput();
@@ -418,7 +418,7 @@ namespace Topic_Bot._5on5
                     // hence i - 1.
                     tpl.s_Topic = Convert.ToString(Engine.Templates.hash_5on5TPLs[i - 1]);
                     Engine.IrcCon.SetTopic(tpl.TPLEinbauen5on5(tpl.s_Topic));
-                    rich_logging.Text += "\n\nTopic created.";
+                    rich_logging.Text += "\r\n\r\nTopic created.";
                 }
             }
         }
@@ -437,13 +437,11 @@ namespace Topic_Bot._5on5
         }
 
         /// <summary>
-        /// Match types naming EAS, EPS or ESL show the match link and load controls. This handler
-        /// and combo_type_TextUpdate do not include ENC, whereas the KeyUp and MouseLeave handlers
-        /// do.
+        /// Match types naming EAS, EPS, ENC or ESL show the match link and load controls.
         /// </summary>
         private void combo_type_TextChanged(object sender, EventArgs e)
         {
-            if (combo_type.Text.Contains("EAS") || combo_type.Text.Contains("EPS") || combo_type.Text.Contains("Eas") || combo_type.Text.Contains("Eps") || combo_type.Text.Contains("eas") || combo_type.Text.Contains("eps") || combo_type.Text.Contains("ESL") || combo_type.Text.Contains("Esl") || combo_type.Text.Contains("esl"))
+            if (combo_type.Text.Contains("EAS") || combo_type.Text.Contains("EPS") || combo_type.Text.Contains("Eas") || combo_type.Text.Contains("Eps") || combo_type.Text.Contains("eas") || combo_type.Text.Contains("eps") || combo_type.Text.Contains("ENC") || combo_type.Text.Contains("Enc") || combo_type.Text.Contains("enc") || combo_type.Text.Contains("ESL") || combo_type.Text.Contains("Esl") || combo_type.Text.Contains("esl"))
             {
                 l_matchlink.Visible = true;
                 in_matchlink.Visible = true;
@@ -459,7 +457,7 @@ namespace Topic_Bot._5on5
 
         /// <summary>
         /// Besides toggling the link controls, this handler and combo_type_MouseLeave set the link
-        /// passed to the IRC side. Otherwise that value is not set anywhere in this form.
+        /// passed to the IRC side; combo_type_MouseLeave also runs when the link box changes.
         /// </summary>
         private void combo_type_KeyUp(object sender, KeyEventArgs e)
         {
@@ -477,8 +475,8 @@ namespace Topic_Bot._5on5
             }
             if (b_data.Visible == true)
             {
-                // The link text is taken at the moment of the key press or mouse leave. Later
-                // edits to the link box are not picked up until the next one.
+                // The link text is taken at the key press or mouse leave, and on each edit of the
+                // link box.
                 Topic_Bot.Engine.IrcCon.s_Matchlink = in_matchlink.Text;
             }
             else
@@ -514,7 +512,7 @@ namespace Topic_Bot._5on5
 
         private void combo_type_TextUpdate(object sender, EventArgs e)
         {
-            if (combo_type.Text.Contains("EAS") || combo_type.Text.Contains("EPS") || combo_type.Text.Contains("Eas") || combo_type.Text.Contains("Eps") || combo_type.Text.Contains("eas") || combo_type.Text.Contains("eps") || combo_type.Text.Contains("ESL") || combo_type.Text.Contains("Esl") || combo_type.Text.Contains("esl"))
+            if (combo_type.Text.Contains("EAS") || combo_type.Text.Contains("EPS") || combo_type.Text.Contains("Eas") || combo_type.Text.Contains("Eps") || combo_type.Text.Contains("eas") || combo_type.Text.Contains("eps") || combo_type.Text.Contains("ENC") || combo_type.Text.Contains("Enc") || combo_type.Text.Contains("enc") || combo_type.Text.Contains("ESL") || combo_type.Text.Contains("Esl") || combo_type.Text.Contains("esl"))
             {
                 l_matchlink.Visible = true;
                 in_matchlink.Visible = true;
@@ -931,6 +929,7 @@ namespace Topic_Bot._5on5
             this.in_matchlink.Size = new System.Drawing.Size(100, 20);
             this.in_matchlink.TabIndex = 108;
             this.in_matchlink.Text = "http://";
+            this.in_matchlink.TextChanged += new System.EventHandler(this.combo_type_MouseLeave);
             // 
             // l_matchlink
             // 

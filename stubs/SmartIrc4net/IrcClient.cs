@@ -86,10 +86,9 @@ namespace Meebey.SmartIrc4net
             WriteLine("TOPIC " + channel + " :" + topic);
         }
 
-        public void RfcDie()
+        public void RfcQuit()
         {
             WriteLine("QUIT");
-            Close();
         }
 
         // Reads the server's lines until the connection ends and raises an event for each
@@ -109,7 +108,7 @@ namespace Meebey.SmartIrc4net
                 if (handler != null)
                     handler(this, e);
             }
-            Close();
+            Disconnect();
         }
 
         // The next line from the server, after answering a PING; null once the connection ended.
@@ -146,12 +145,12 @@ namespace Meebey.SmartIrc4net
                 }
                 catch (IOException)
                 {
-                    Close();
+                    Disconnect();
                 }
             }
         }
 
-        private void Close()
+        public void Disconnect()
         {
             lock (writeLock)
             {
