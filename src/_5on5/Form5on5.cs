@@ -170,36 +170,36 @@ namespace Topic_Bot._5on5
                 // Value names end in "5on5" so they do not clash with other layouts stored under
                 // the same key. The player and score names put the slot number before that suffix,
                 // as in "HomePlayer1" + "5on5".
-                regkey.SetValue("Gametype5on5", s_Type.ToString());
-                regkey.SetValue("Playtime5on5", s_Spielzeit.ToString());
-                regkey.SetValue("HomeTeam5on5", s_HeimTeam.ToString());
-                regkey.SetValue("AwayTeam5on5", s_AuswTeam.ToString());
-                regkey.SetValue("HomeScore5on5", s_HeimPkte.ToString());
-                regkey.SetValue("AwayScore5on5", s_AuswPkte.ToString());
+                regkey.SetValue("Gametype5on5", s_Type);
+                regkey.SetValue("Playtime5on5", s_Spielzeit);
+                regkey.SetValue("HomeTeam5on5", s_HeimTeam);
+                regkey.SetValue("AwayTeam5on5", s_AuswTeam);
+                regkey.SetValue("HomeScore5on5", s_HeimPkte);
+                regkey.SetValue("AwayScore5on5", s_AuswPkte);
 
-                regkey.SetValue("HomePlayer15on5", s_HeimSpieler1.ToString());
-                regkey.SetValue("HomePlayer25on5", s_HeimSpieler2.ToString());
-                regkey.SetValue("HomePlayer35on5", s_HeimSpieler3.ToString());
-                regkey.SetValue("HomePlayer45on5", s_HeimSpieler4.ToString());
-                regkey.SetValue("HomePlayer55on5", s_HeimSpieler5.ToString());
+                regkey.SetValue("HomePlayer15on5", s_HeimSpieler1);
+                regkey.SetValue("HomePlayer25on5", s_HeimSpieler2);
+                regkey.SetValue("HomePlayer35on5", s_HeimSpieler3);
+                regkey.SetValue("HomePlayer45on5", s_HeimSpieler4);
+                regkey.SetValue("HomePlayer55on5", s_HeimSpieler5);
 
-                regkey.SetValue("AwayPlayer15on5", s_AuswSpieler1.ToString());
-                regkey.SetValue("AwayPlayer25on5", s_AuswSpieler2.ToString());
-                regkey.SetValue("AwayPlayer35on5", s_AuswSpieler3.ToString());
-                regkey.SetValue("AwayPlayer45on5", s_AuswSpieler4.ToString());
-                regkey.SetValue("AwayPlayer55on5", s_AuswSpieler5.ToString());
+                regkey.SetValue("AwayPlayer15on5", s_AuswSpieler1);
+                regkey.SetValue("AwayPlayer25on5", s_AuswSpieler2);
+                regkey.SetValue("AwayPlayer35on5", s_AuswSpieler3);
+                regkey.SetValue("AwayPlayer45on5", s_AuswSpieler4);
+                regkey.SetValue("AwayPlayer55on5", s_AuswSpieler5);
 
-                regkey.SetValue("FirstScore15on5", s_FirstScore1.ToString());
-                regkey.SetValue("FirstScore25on5", s_FirstScore2.ToString());
-                regkey.SetValue("FirstScore35on5", s_FirstScore3.ToString());
-                regkey.SetValue("FirstScore45on5", s_FirstScore4.ToString());
-                regkey.SetValue("FirstScore55on5", s_FirstScore5.ToString());
+                regkey.SetValue("FirstScore15on5", s_FirstScore1);
+                regkey.SetValue("FirstScore25on5", s_FirstScore2);
+                regkey.SetValue("FirstScore35on5", s_FirstScore3);
+                regkey.SetValue("FirstScore45on5", s_FirstScore4);
+                regkey.SetValue("FirstScore55on5", s_FirstScore5);
 
-                regkey.SetValue("SecondScore15on5", s_SecondScore1.ToString());
-                regkey.SetValue("SecondScore25on5", s_SecondScore2.ToString());
-                regkey.SetValue("SecondScore35on5", s_SecondScore3.ToString());
-                regkey.SetValue("SecondScore45on5", s_SecondScore4.ToString());
-                regkey.SetValue("SecondScore55on5", s_SecondScore5.ToString());
+                regkey.SetValue("SecondScore15on5", s_SecondScore1);
+                regkey.SetValue("SecondScore25on5", s_SecondScore2);
+                regkey.SetValue("SecondScore35on5", s_SecondScore3);
+                regkey.SetValue("SecondScore45on5", s_SecondScore4);
+                regkey.SetValue("SecondScore55on5", s_SecondScore5);
             }
             catch
             {
