@@ -104,8 +104,6 @@ namespace Topic_Bot
 
         private void b_start_Click(object sender, System.EventArgs e)
         {
-            IrcCon _Irc;
-
             try
             {
                 RegistryKey botkey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
@@ -134,7 +132,7 @@ namespace Topic_Bot
 
                     frm5on5.Show();
 
-                    _Irc = new IrcCon();
+                    new IrcCon();
 
                     if (in_channel.Text.StartsWith("#"))
                     {
@@ -166,7 +164,7 @@ namespace Topic_Bot
 
                     frm2on2.Show();
 
-                    _Irc = new IrcCon();
+                    new IrcCon();
 
                     if (in_channel.Text.StartsWith("#"))
                     {
