@@ -111,8 +111,7 @@ namespace Topic_Bot._5on5
             LoadRegistry();
             // The IRC connection runs on its own thread so the form can open without waiting for
             // it.
-            Thread start = new Thread(new ThreadStart(IrcHandler));
-            start.Start();
+            new Thread(new ThreadStart(IrcHandler)).Start();
         }
         private void IrcHandler()
         {
